@@ -1,0 +1,5 @@
+CREATE TABLE Person (PersonID INTEGER PRIMARY KEY, PersonName NVARCHAR(50));
+CREATE TABLE PersonGroup (GroupID INTEGER PRIMARY KEY, GroupTite NVARCHAR(50));
+CREATE TABLE PersonInGroup (ID INTEGER PRIMARY KEY, PersonID INT NOT NULL, GroupID INT NOT NULL);
+INSERT INTO Person VALUES (1, 'Ana'), (2, 'Ion');
+INSERT INTO PersonGroup VALUES (1, 'Chess'), (2, 'Music'), (3, 'Hiking');
